@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppVrmLib
+{
+    public unsafe partial class Mesh : Il2CppSystem.Object
+    {
+        private static readonly nint NativeFieldInfoPtr_VertexBuffer;
+        private static readonly nint NativeFieldInfoPtr_IndexBuffer;
+        private static readonly nint NativeFieldInfoPtr_Topology;
+        private static readonly nint NativeFieldInfoPtr__Submeshes_k__BackingField;
+        private static readonly nint NativeFieldInfoPtr_MorphTargets;
+        private static readonly nint NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0;
+        private static readonly nint NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0;
+        private static readonly nint NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_TopologyType_0;
+        private static readonly nint NativeMethodInfoPtr_ApplyRotationAndScaling_Public_Void_Matrix4x4_0;
+        static Mesh()
+        {
+            Il2CppClassPointerStore<Mesh>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("VrmLib.dll", "VrmLib", "Mesh");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mesh>.NativeClassPtr);
+            NativeFieldInfoPtr_VertexBuffer = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "VertexBuffer");
+            NativeFieldInfoPtr_IndexBuffer = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "IndexBuffer");
+            NativeFieldInfoPtr_Topology = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "Topology");
+            NativeFieldInfoPtr__Submeshes_k__BackingField = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<Submeshes>k__BackingField");
+            NativeFieldInfoPtr_MorphTargets = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "MorphTargets");
+            NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663411);
+            NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663412);
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663413);
+            NativeMethodInfoPtr__ctor_Public_Void_TopologyType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663414);
+            NativeMethodInfoPtr_ApplyRotationAndScaling_Public_Void_Matrix4x4_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663415);
+        }
+
+        public Il2CppSystem.Collections.Generic.List<Submesh> Submeshes
+        {
+            [Il2CppInterop.Common.Attributes.CallerCount(4)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 83131, RefRangeEnd = 83135, XrefRangeStart = 83131, XrefRangeEnd = 83135, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            get
+            {
+                var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Submesh>>(ptr);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            set
+            {
+                var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                void** args = stackalloc void*[1];
+                args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        /// <summary>
+        /// Human readable representation
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012610, XrefRangeEnd = 1012726, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public override string ToString()
+        {
+            var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfo), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+        }
+        
+        public Mesh(System.IntPtr pointer) : base(pointer)
+        {
+        }
+        
+        public VertexBuffer VertexBuffer
+        {
+            get
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_VertexBuffer);
+                IntPtr fieldVal = *(IntPtr*) objPtr;
+                return fieldVal == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VertexBuffer>(fieldVal);
+            }
+
+            set
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_VertexBuffer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public Il2CppUniGLTF.BufferAccessor IndexBuffer
+        {
+            get
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_IndexBuffer);
+                IntPtr fieldVal = *(IntPtr*) objPtr;
+                return fieldVal == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.BufferAccessor>(fieldVal);
+            }
+
+            set
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_IndexBuffer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public TopologyType Topology
+        {
+            get
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_Topology);
+                return *(TopologyType*) objPtr;
+            }
+
+            set
+            {
+                *(TopologyType*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_Topology)) = value;
+            }
+        }
+
+        public Il2CppSystem.Collections.Generic.List<Submesh> _Submeshes_k__BackingField
+        {
+            get
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr__Submeshes_k__BackingField);
+                IntPtr fieldVal = *(IntPtr*) objPtr;
+                return fieldVal == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Submesh>>(fieldVal);
+            }
+
+            set
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr__Submeshes_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public Il2CppSystem.Collections.Generic.List<MorphTarget> MorphTargets
+        {
+            get
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_MorphTargets);
+                IntPtr fieldVal = *(IntPtr*) objPtr;
+                return fieldVal == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MorphTarget>>(fieldVal);
+            }
+
+            set
+            {
+                IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_MorphTargets), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+}
