@@ -262,6 +262,29 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 			{
 			}
 
+			static _Traverse_d__0()
+			{
+				Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NodeExtensions.NativeClassPtr, "<Traverse>d__0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "self");
+				NativeFieldInfoPtr___3__self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>3__self");
+				NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>7__wrap1");
+				NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, "<>7__wrap2");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663530);
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663531);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663532);
+				NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663533);
+				NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663534);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VrmLib_Node__get_Current_Private_Virtual_Final_New_get_Node_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663535);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663536);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663537);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VrmLib_Node__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Node_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663538);
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Traverse_d__0>.NativeClassPtr, 100663539);
+			}
+
 			public unsafe System.Int32 __1__state
 			{
 				get
@@ -422,7 +445,7 @@ public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(self);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_Node_Node_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
@@ -451,7 +474,7 @@ public static unsafe Vector3 CenterOfDescendant(this Node self)
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(self);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CenterOfDescendant_Public_Static_Vector3_Node_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -459,5 +482,15 @@ public static unsafe Vector3 CenterOfDescendant(this Node self)
 
         private static readonly System.IntPtr NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_Node_Node_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_CenterOfDescendant_Public_Static_Vector3_Node_0;
+
+		private static readonly System.IntPtr NativeClassPtr;
+
+		static NodeExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("VrmLib.dll", "VrmLib", "NodeExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_Node_Node_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663528);
+			NativeMethodInfoPtr_CenterOfDescendant_Public_Static_Vector3_Node_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663529);
+		}
 	}
 }
