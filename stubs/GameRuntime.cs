@@ -18,7 +18,7 @@ public static unsafe class GameRuntime
     /// <summary>The game's code behind a method: gets the this pointer (zero for a static) and the argument array, returns the result pointer.</summary>
     public delegate IntPtr MethodBody(IntPtr self, void** args);
 
-    private const int HeaderSize = 16;
+    internal const int HeaderSize = 16;
 
     private sealed class Class
     {
@@ -94,10 +94,8 @@ public static unsafe class GameRuntime
     {
         lock (Gate)
             if (ClassesByType.TryGetValue(type, out var known)) return known;
-        int data = 0;
-        if (type.IsValueType)
-            data = RuntimeHelpers.SizeOf(type.TypeHandle);
-        else if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
+        int data = type.IsValueType ? SizeOf(type) : 0;
+        if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
         {
             data = IntPtr.Size; // room for a flag beside the values, as in Nullable<T>
             foreach (var argument in type.GetGenericArguments())

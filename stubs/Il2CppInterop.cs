@@ -19,7 +19,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_object_new(IntPtr klass) => GameRuntime.NewObject(klass);
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc) => GameRuntime.Invoke(method, obj, param, out exc);
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
-        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + 16;
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + GameRuntime.HeaderSize;
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => GameRuntime.Box(klass, data);
         public static uint il2cpp_field_get_offset(IntPtr field) => GameRuntime.FieldOffset(field);
         public static void il2cpp_field_static_get_value(IntPtr field, void* value) => GameRuntime.StaticGet(field, value);
