@@ -37,11 +37,15 @@ namespace Il2CppInterop.Runtime
         private static IntPtr nativeClassPtr;
 
         // Reading the store first runs T's static constructor, so that a proxy's class is known before its first use.
-        static Il2CppClassPointerStore() => RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-
+        // The getter runs it, not a static constructor of the store: T's own sets the store, and the two type locks,
+        // taken in opposite orders by two threads, would deadlock, which .NET breaks by showing one thread T half made.
         public static IntPtr NativeClassPtr
         {
-            get => nativeClassPtr != IntPtr.Zero ? nativeClassPtr : nativeClassPtr = GameRuntime.ClassOf(typeof(T));
+            get
+            {
+                RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+                return nativeClassPtr != IntPtr.Zero ? nativeClassPtr : nativeClassPtr = GameRuntime.ClassOf(typeof(T));
+            }
             set
             {
                 nativeClassPtr = value;

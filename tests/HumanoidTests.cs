@@ -1,4 +1,7 @@
 using System;
+using System.Runtime.Loader;
+using System.Threading;
+using Il2CppInterop.Runtime;
 using Il2CppVrmLib;
 using Xunit;
 
@@ -35,5 +38,34 @@ public unsafe class HumanoidTests
         Native.Body<Humanoid>(100663319, (self, args) => Native.Box(true));
 
         Assert.True(Native.New<Humanoid>().HasRequiredBones);
+    }
+
+    [Fact]
+    public void HumanoidAndItsLimbsFirstUsedOnThreadsAtOnceLoadWhole()
+    {
+        // Each round loads the library and the runtime afresh, so that the static constructors of a Humanoid and of
+        // its inline limbs first run on five threads at once.
+        for (int round = 0; round < 50; round++)
+        {
+            var context = new AssemblyLoadContext(null, isCollectible: true);
+            var library = context.LoadFromAssemblyPath(typeof(Humanoid).Assembly.Location);
+            var store = context.LoadFromAssemblyPath(typeof(IL2CPP).Assembly.Location).GetType(typeof(Il2CppClassPointerStore<>).FullName);
+            Type Proxy(Type type) => library.GetType(type.FullName);
+            var firstUses = new Action[]
+            {
+                () => store.MakeGenericType(Proxy(typeof(Humanoid))).GetProperty("NativeClassPtr").GetValue(null),
+                () => Activator.CreateInstance(Proxy(typeof(HumanoidLeg))),
+                () => Activator.CreateInstance(Proxy(typeof(HumanoidArm))),
+                () => Activator.CreateInstance(Proxy(typeof(HumanoidHead))),
+                () => Activator.CreateInstance(Proxy(typeof(HumanoidFingers))),
+            };
+            var start = new Barrier(firstUses.Length);
+            Exception error = null;
+            var threads = Array.ConvertAll(firstUses, use => new Thread(() => { start.SignalAndWait(); try { use(); } catch (Exception e) { error = e; } }));
+            foreach (var thread in threads) thread.Start();
+            foreach (var thread in threads) thread.Join();
+            context.Unload();
+            Assert.Null(error);
+        }
     }
 }
