@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppVrmLib
 {
-    public unsafe partial class Mesh : Il2CppSystem.Object
+    public unsafe class Mesh : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_VertexBuffer;
         private static readonly nint NativeFieldInfoPtr_IndexBuffer;
@@ -152,6 +152,114 @@ namespace Il2CppVrmLib
             {
                 IntPtr objPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Mesh.NativeFieldInfoPtr_MorphTargets), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        [Serializable]
+        [Il2CppInterop.Common.Attributes.ObfuscatedName("VrmLib.Mesh+<>c")]
+        public sealed class __c : Il2CppSystem.Object
+        {
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__8_1;
+            private static readonly nint NativeFieldInfoPtr___9__8_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0;
+            private static readonly nint NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
+            static __c()
+            {
+                Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<>c");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__8_1 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_1");
+                NativeFieldInfoPtr___9__8_0 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663417);
+                NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663418);
+                NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663419);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(2310)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2324, XrefRangeStart = 14, XrefRangeEnd = 2324, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr))
+            {
+                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012607, XrefRangeEnd = 1012608, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public string _ToString_b__8_1(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor> x)
+            {
+                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                void** args = stackalloc void*[1];
+                args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012608, XrefRangeEnd = 1012610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public int _ToString_b__8_0(MorphTarget x)
+            {
+                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                void** args = stackalloc void*[1];
+                args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+            }
+            
+            public __c(System.IntPtr pointer) : base(pointer)
+            {
+            }
+            
+            public static Mesh.__c __9
+            {
+                get
+                {
+                    IntPtr __result;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9, (void*) &__result);
+                    return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Mesh.__c>(__result);
+                }
+
+                set
+                {
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Mesh.__c.NativeFieldInfoPtr___9, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            
+            public static Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor>, string> __9__8_1
+            {
+                get
+                {
+                    IntPtr __result;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_1, (void*) &__result);
+                    return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor>, string>>(__result);
+                }
+
+                set
+                {
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Mesh.__c.NativeFieldInfoPtr___9__8_1, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            
+            public static Il2CppSystem.Func<MorphTarget, int> __9__8_0
+            {
+                get
+                {
+                    IntPtr __result;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_0, (void*) &__result);
+                    return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<MorphTarget, System.Int32>>(__result);
+                }
+
+                set
+                {
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Mesh.__c.NativeFieldInfoPtr___9__8_0, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
             }
         }
     }
