@@ -222,7 +222,7 @@ namespace Il2CppVrmLib
                 get
                 {
                     IntPtr __result;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9, (void*) &__result);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9, &__result);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Mesh.__c>(__result);
                 }
 
@@ -237,7 +237,7 @@ namespace Il2CppVrmLib
                 get
                 {
                     IntPtr __result;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_1, (void*) &__result);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_1, &__result);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor>, string>>(__result);
                 }
 
@@ -252,7 +252,7 @@ namespace Il2CppVrmLib
                 get
                 {
                     IntPtr __result;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_0, (void*) &__result);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Mesh.__c.NativeFieldInfoPtr___9__8_0, &__result);
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<MorphTarget, System.Int32>>(__result);
                 }
 

@@ -183,7 +183,7 @@ namespace Il2CppVrmLib
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(dict);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasAllHumanRequiredBone_Private_Static_Boolean_Dictionary_2_HumanoidBones_Node_0, IntPtr.Zero, (void**)args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 1012387, RefRangeEnd = 1012388, XrefRangeStart = 1012316, XrefRangeEnd = 1012387, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -607,7 +607,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRoot_b__0_0_Internal_Boolean_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011806, XrefRangeEnd = 1011808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -620,7 +620,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSpineAndHips_b__2_0_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -633,7 +633,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNeckAndArms_b__3_0_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011808, XrefRangeEnd = 1011810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -645,7 +645,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetLeg_b__7_0_Internal_Boolean_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011810, XrefRangeEnd = 1011831, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -657,7 +657,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetectByPosition_b__9_0_Internal_Boolean_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011831, XrefRangeEnd = 1011835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -669,7 +669,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(y);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetectByPosition_b__9_4_Internal_Boolean_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011835, XrefRangeEnd = 1011838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -681,7 +681,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetectByPosition_b__9_5_Internal_Boolean_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1011838, XrefRangeEnd = 1011842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -693,7 +693,7 @@ namespace Il2CppVrmLib
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Detect_b__15_0_Internal_Int32_Dictionary_2_HumanoidBones_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSpineAndHips_b__1_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CallerCount(0)]
@@ -768,7 +768,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSpineAndHips_b__2_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CallerCount(0)]
@@ -780,7 +780,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSpineAndHips_b__3_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CallerCount(0)]
@@ -792,7 +792,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSpineAndHips_b__4_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -867,7 +867,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNeckAndArms_b__1_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CallerCount(0)]
@@ -879,7 +879,7 @@ namespace Il2CppVrmLib
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(r);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNeckAndArms_b__2_Internal_Boolean_Node_Node_0, intPtr, (void**)args, out IntPtr exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 

@@ -57,12 +57,12 @@ public unsafe class Submesh : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
-            return *(int*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
+            *(int*)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
         }
     }
 
@@ -70,12 +70,12 @@ public unsafe class Submesh : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrawCount));
-            return *(int*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrawCount));
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrawCount)) = value;
+            *(int*)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrawCount)) = value;
         }
     }
 
@@ -83,12 +83,12 @@ public unsafe class Submesh : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material));
-            return *(int*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material));
+            return *(int*)intPtr;
         }
         set
         {
-            *(int*)((Byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material)) = value;
+            *(int*)((Byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material)) = value;
         }
     }
 }
