@@ -24,9 +24,9 @@ namespace Il2CppVrmLib
             {
                 unsafe
                 {
-                    IntPtr* intPtr = (IntPtr*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(float*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
             }
         }

@@ -19,13 +19,13 @@ namespace Il2CppVrmLib
         private static readonly nint NativeMethodInfoPtr_ApplyRotationAndScaling_Public_Void_Matrix4x4_0;
         static Mesh()
         {
-            Il2CppClassPointerStore<Mesh>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("VrmLib.dll", "VrmLib", "Mesh");
+            Il2CppClassPointerStore<Mesh>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("VrmLib.dll", "VrmLib", "Mesh");
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mesh>.NativeClassPtr);
-            NativeFieldInfoPtr_VertexBuffer = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "VertexBuffer");
-            NativeFieldInfoPtr_IndexBuffer = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "IndexBuffer");
-            NativeFieldInfoPtr_Topology = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "Topology");
-            NativeFieldInfoPtr__Submeshes_k__BackingField = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<Submeshes>k__BackingField");
-            NativeFieldInfoPtr_MorphTargets = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "MorphTargets");
+            NativeFieldInfoPtr_VertexBuffer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "VertexBuffer");
+            NativeFieldInfoPtr_IndexBuffer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "IndexBuffer");
+            NativeFieldInfoPtr_Topology = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "Topology");
+            NativeFieldInfoPtr__Submeshes_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<Submeshes>k__BackingField");
+            NativeFieldInfoPtr_MorphTargets = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "MorphTargets");
             NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663411);
             NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663412);
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh>.NativeClassPtr, 100663413);
@@ -39,7 +39,7 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 83131, RefRangeEnd = 83135, XrefRangeStart = 83131, XrefRangeEnd = 83135, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0;
+                var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,11 +50,11 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0;
+                var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -66,7 +66,7 @@ namespace Il2CppVrmLib
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012610, XrefRangeEnd = 1012726, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override string ToString()
         {
-            var il2CppMethodInfo = (IntPtr)Mesh.NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+            var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfo), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -167,11 +167,11 @@ namespace Il2CppVrmLib
             private static readonly nint NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
             static __c()
             {
-                Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Mesh>.NativeClassPtr, "<>c");
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr);
-                NativeFieldInfoPtr___9 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9");
-                NativeFieldInfoPtr___9__8_1 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_1");
-                NativeFieldInfoPtr___9__8_0 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_0");
+                NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__8_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_1");
+                NativeFieldInfoPtr___9__8_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, "<>9__8_0");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663417);
                 NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663418);
                 NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr, 100663419);
@@ -181,7 +181,7 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2324, XrefRangeStart = 14, XrefRangeEnd = 2324, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr))
             {
-                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
+                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -191,11 +191,11 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012607, XrefRangeEnd = 1012608, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public string _ToString_b__8_1(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor> x)
             {
-                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0;
+                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -204,11 +204,11 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012608, XrefRangeEnd = 1012610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public int _ToString_b__8_0(MorphTarget x)
             {
-                var il2CppMethodInfo = (IntPtr)Mesh.__c.NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
+                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }

@@ -22,9 +22,9 @@ namespace Il2CppVrmLib
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1014069, XrefRangeEnd = 1014090, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr* intPtr = (IntPtr*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(Il2CppSystem.TimeSpan*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
+                return *(Il2CppSystem.TimeSpan*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

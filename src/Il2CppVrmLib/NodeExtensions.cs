@@ -444,7 +444,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse(this Node self)
         {
             IntPtr intPtr = default(IntPtr);
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_Node_Node_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -473,7 +473,7 @@ public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse
 public static unsafe Vector3 CenterOfDescendant(this Node self)
         {
             IntPtr intPtr = default(IntPtr);
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CenterOfDescendant_Public_Static_Vector3_Node_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
