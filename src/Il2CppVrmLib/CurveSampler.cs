@@ -81,7 +81,7 @@ namespace Il2CppVrmLib
             get
             {
                 IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_In));
-                return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.BufferAccessor>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.BufferAccessor>(value);
             }
             set
             {
@@ -95,7 +95,7 @@ namespace Il2CppVrmLib
             get
             {
                 IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Out));
-                return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.BufferAccessor>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppUniGLTF.BufferAccessor>(value);
             }
             set
             {

@@ -110,7 +110,7 @@ get
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Node result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -161,7 +161,7 @@ get
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -192,7 +192,7 @@ public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Node> System_Collecti
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.Generic.IEnumerator<Node> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -222,7 +222,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.IEnumerator result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -305,7 +305,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Node result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -342,7 +342,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_self));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Node result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -366,7 +366,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__self));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Node result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -390,7 +390,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.IEnumerator<Node> result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -414,7 +414,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.IEnumerator<Node> result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -450,7 +450,7 @@ public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.IEnumerable<Node> result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }
