@@ -15,9 +15,8 @@ public class BoneRequiredAttribute : Il2CppSystem.Attribute
     public unsafe BoneRequiredAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoneRequiredAttribute>.NativeClassPtr))
     {
         System.IntPtr exception;
-        var __0 = (void**)null;
 
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __0, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
 
     }

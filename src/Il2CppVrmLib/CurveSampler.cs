@@ -36,8 +36,7 @@ namespace Il2CppVrmLib
         public unsafe CurveSampler()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CurveSampler>.NativeClassPtr))
         {
-            IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

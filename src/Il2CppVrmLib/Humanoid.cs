@@ -621,15 +621,14 @@ public class Humanoid : Il2CppSystem.Object
 			{
 				nint intPtr;
 				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &intPtr);
-				nint intPtr2 = intPtr;
 				Humanoid.__c result;
-				if (intPtr2 == 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Humanoid.__c>(intPtr2);
+					result = Il2CppObjectPool.Get<Humanoid.__c>(intPtr);
 				}
 				return result;
 			}
@@ -645,15 +644,14 @@ public class Humanoid : Il2CppSystem.Object
 			{
 				nint intPtr;
 				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__19_0, &intPtr);
-				nint intPtr2 = intPtr;
 				Il2CppSystem.Func<KeyValuePair<HumanoidBones, Node>, KeyValuePair<HumanoidBones, Node>> result;
-				if (intPtr2 == 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<KeyValuePair<HumanoidBones, Node>, KeyValuePair<HumanoidBones, Node>>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Func<KeyValuePair<HumanoidBones, Node>, KeyValuePair<HumanoidBones, Node>>>(intPtr);
 				}
 				return result;
 			}
@@ -804,7 +802,6 @@ public class Humanoid : Il2CppSystem.Object
 				nint intPtr;
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(_GetEnumerator_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				nint intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == 0)
 				{
@@ -812,7 +809,7 @@ public class Humanoid : Il2CppSystem.Object
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}

@@ -39,9 +39,8 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 83131, RefRangeEnd = 83135, XrefRangeStart = 83131, XrefRangeEnd = 83135, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Mesh.NativeMethodInfoPtr_get_Submeshes_Public_get_List_1_Submesh_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Submesh>>(ptr);
             }
@@ -50,11 +49,10 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Mesh.NativeMethodInfoPtr_set_Submeshes_Private_set_Void_List_1_Submesh_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -66,9 +64,8 @@ namespace Il2CppVrmLib
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012610, XrefRangeEnd = 1012726, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override string ToString()
         {
-            var il2CppMethodInfo = Mesh.NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfo), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Mesh.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -181,9 +178,8 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2324, XrefRangeStart = 14, XrefRangeEnd = 2324, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh.__c>.NativeClassPtr))
             {
-                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ctor_Public_Void_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Mesh.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -191,11 +187,10 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012607, XrefRangeEnd = 1012608, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public string _ToString_b__8_1(Il2CppSystem.Collections.Generic.KeyValuePair<string, Il2CppUniGLTF.BufferAccessor> x)
             {
-                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Mesh.__c.NativeMethodInfoPtr__ToString_b__8_1_Internal_String_KeyValuePair_2_String_BufferAccessor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -204,11 +199,10 @@ namespace Il2CppVrmLib
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1012608, XrefRangeEnd = 1012610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public int _ToString_b__8_0(MorphTarget x)
             {
-                var il2CppMethodInfo = Mesh.__c.NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Mesh.__c.NativeMethodInfoPtr__ToString_b__8_0_Internal_Int32_MorphTarget_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }

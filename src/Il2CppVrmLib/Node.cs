@@ -132,7 +132,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			void* obj = stackalloc IntPtr[1];
 			*(IntPtr*)obj = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -302,8 +302,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent_Public_get_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(result);
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -324,8 +323,7 @@ public class Node : GltfId
 		IntPtr intPtr = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ancestors_Public_IEnumerable_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = result;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(intPtr2);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 1013818, RefRangeEnd = 1013820, XrefRangeStart = 1013813, XrefRangeEnd = 1013818, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -346,8 +344,7 @@ public class Node : GltfId
 		IntPtr intPtr = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Traverse_Public_IEnumerable_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = result;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(intPtr2);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1013846, XrefRangeEnd = 1013850, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -357,8 +354,7 @@ public class Node : GltfId
 		IntPtr intPtr = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = result;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(intPtr2);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1013850, XrefRangeEnd = 1013854, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -368,8 +364,7 @@ public class Node : GltfId
 		IntPtr intPtr = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = result;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	public unsafe global::Il2CppVrmLib.Mesh Mesh
@@ -381,8 +376,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mesh_Public_get_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppVrmLib.Mesh>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppVrmLib.Mesh>(result);
 		}
 	}
 
@@ -417,8 +411,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_get_IReadOnlyList_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<Node>>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<Node>>(result);
 		}
 	}
 
@@ -769,8 +762,7 @@ public class Node : GltfId
 				IntPtr intPtr = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VrmLib_Node__get_Current_Private_Virtual_Final_New_get_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = result;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(result);
 			}
 		}
 
@@ -792,8 +784,7 @@ public class Node : GltfId
 				IntPtr intPtr = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = result;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}
 		}
 
@@ -804,8 +795,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VrmLib_Node__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(result);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -815,8 +805,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 		}
 
 		public _Ancestors_d__47(IntPtr pointer)
@@ -992,8 +981,7 @@ public class Node : GltfId
 				IntPtr intPtr = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VrmLib_Node__get_Current_Private_Virtual_Final_New_get_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = result;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Node>(result);
 			}
 		}
 
@@ -1015,8 +1003,7 @@ public class Node : GltfId
 				IntPtr intPtr = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = result;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}
 		}
 
@@ -1027,8 +1014,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VrmLib_Node__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(result);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1038,8 +1024,7 @@ public class Node : GltfId
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = result;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 		}
 
 		public _Traverse_d__51(IntPtr pointer)

@@ -27,8 +27,7 @@ public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -46,8 +45,7 @@ public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -66,8 +64,7 @@ public unsafe void __m__Finally1()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -85,8 +82,7 @@ public unsafe void __m__Finally2()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -105,10 +101,8 @@ get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VrmLib_Node__get_Current_Private_Virtual_Final_New_get_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VrmLib_Node__get_Current_Private_Virtual_Final_New_get_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Node result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -116,7 +110,7 @@ get
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Node>(intPtr3);
+                        result = Il2CppObjectPool.Get<Node>(intPtr2);
                     }
                     return result;
                 }
@@ -136,8 +130,7 @@ public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -156,10 +149,8 @@ get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -167,7 +158,7 @@ get
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -187,10 +178,8 @@ public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Node> System_Collecti
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VrmLib_Node__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VrmLib_Node__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.Generic.IEnumerator<Node> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -198,7 +187,7 @@ public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Node> System_Collecti
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Node>>(intPtr2);
                 }
                 return result;
             }
@@ -217,10 +206,8 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.IEnumerator result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -228,7 +215,7 @@ public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerabl
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
                 }
                 return result;
             }
@@ -448,7 +435,6 @@ public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_Node_Node_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.IEnumerable<Node> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -456,7 +442,7 @@ public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Node> Traverse
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Node>>(intPtr2);
             }
             return result;
         }
